@@ -60,7 +60,23 @@ namespace InfUIExample
 
         private void ultraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
         {
-
+            // The case strings must match the tool keys set in InitializeComponent: "calendar" on
+            // the menu bar, "ButtonTool2" (Calendar) and "ButtonTool3" (Customer) in PopupMenuTool1.
+            switch (e.Tool.Key)
+            {
+                case "calendar":
+                case "ButtonTool2":
+                    calendarForm calForm = new calendarForm();
+                    calForm.MdiParent = this;
+                    calForm.Show();
+                    break;
+                case "ButtonTool3":
+                    customerForm ChildfrmCust = new customerForm();
+                    ChildfrmCust.MdiParent = this;
+                    ChildfrmCust.Show();
+                    break;
+                default: break;
+            }
         }
 
         private void ultraDockManager1_BeforeDockChange(object sender, BeforeDockChangeEventArgs e)
