@@ -16,23 +16,17 @@ namespace Microsoft.VisualStudio.TestTools.UITesting
     {
         public Element(string name, string controlName, string className, string controlType)
         {
-            foreach (KeyValuePair<string, string> property in new Dictionary<string, string>
+            this.Properties = new Dictionary<string, string>
             {
                 { UITestControl.PropertyNames.Name, name },
                 { UITestControl.PropertyNames.ControlName, controlName },
                 { UITestControl.PropertyNames.ClassName, className },
-            })
-            {
-                if (property.Value != null)
-                {
-                    this.Properties.Add(property.Key, property.Value);
-                }
-            }
+            }.Where(p => p.Value != null).ToDictionary(p => p.Key, p => p.Value);
             this.ControlType = controlType;
         }
 
         /// <summary>The search properties that can be read off this element.</summary>
-        public Dictionary<string, string> Properties { get; } = new Dictionary<string, string>();
+        public Dictionary<string, string> Properties { get; }
 
         public string ControlType { get; }
 
