@@ -145,9 +145,9 @@ namespace InfUIExample
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool4 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool4");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool5 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool5");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("calendar");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool1sub = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool1");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool7 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool1");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool2 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool2");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool2sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool2");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool4 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool2");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool3 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool3");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool3 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool3");
             Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool1 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool1", "");
@@ -158,35 +158,35 @@ namespace InfUIExample
             Infragistics.Win.ValueList valueList1 = new Infragistics.Win.ValueList(0);
             Infragistics.Win.UltraWinToolbars.PopupColorPickerTool popupColorPickerTool2 = new Infragistics.Win.UltraWinToolbars.PopupColorPickerTool("PopupColorPickerTool1");
             Infragistics.Win.UltraWinToolbars.PopupControlContainerTool popupControlContainerTool1 = new Infragistics.Win.UltraWinToolbars.PopupControlContainerTool("PopupControlContainerTool1");
-            Infragistics.Win.UltraWinToolbars.PopupControlContainerTool popupControlContainerTool2sub = new Infragistics.Win.UltraWinToolbars.PopupControlContainerTool("PopupControlContainerTool2");
+            Infragistics.Win.UltraWinToolbars.PopupControlContainerTool popupControlContainerTool3 = new Infragistics.Win.UltraWinToolbars.PopupControlContainerTool("PopupControlContainerTool2");
             Infragistics.Win.UltraWinToolbars.LabelTool labelTool2 = new Infragistics.Win.UltraWinToolbars.LabelTool("LabelTool2");
             Infragistics.Win.UltraWinToolbars.LabelTool labelTool3 = new Infragistics.Win.UltraWinToolbars.LabelTool("LabelTool3");
             Infragistics.Win.UltraWinToolbars.LabelTool labelTool4 = new Infragistics.Win.UltraWinToolbars.LabelTool("LabelTool4");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool2sub = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool2");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool3sub = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool3");
-            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool1sub = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool1", "");
-            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool2sub = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool2", "");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool8 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool2");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool9 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool3");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool5 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool1", "");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool6 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool2", "");
             Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool3 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool3", "");
             Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool4 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("StateButtonTool4", "");
-            Infragistics.Win.UltraWinToolbars.ProgressBarTool progressBarTool1sub = new Infragistics.Win.UltraWinToolbars.ProgressBarTool("ProgressBarTool1");
-            Infragistics.Win.UltraWinToolbars.PopupGalleryTool popupGalleryTool1sub = new Infragistics.Win.UltraWinToolbars.PopupGalleryTool("PopupGalleryTool1");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool2sub1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool1");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool1sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool2");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool3sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool3");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool4sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool4");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool4sub = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool4");
+            Infragistics.Win.UltraWinToolbars.ProgressBarTool progressBarTool2 = new Infragistics.Win.UltraWinToolbars.ProgressBarTool("ProgressBarTool1");
+            Infragistics.Win.UltraWinToolbars.PopupGalleryTool popupGalleryTool2 = new Infragistics.Win.UltraWinToolbars.PopupGalleryTool("PopupGalleryTool1");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool8 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool1");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool9 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool2");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool10 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool3");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool11 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool4");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool10 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool4");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool5");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool6");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool7 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool7");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool5sub = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool5");
+            Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool11 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool5");
             Infragistics.Win.UltraWinToolbars.ComboBoxTool comboBoxTool2 = new Infragistics.Win.UltraWinToolbars.ComboBoxTool("ComboBoxTool2");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuTool6 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("PopupMenuTool6");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool5sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool5");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool6");
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool7sub = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool7");
-            Infragistics.Win.UltraWinToolbars.ComboBoxTool ComboBoxTool2sub = new Infragistics.Win.UltraWinToolbars.ComboBoxTool("ComboBoxTool2");
-            Infragistics.Win.ValueList valueListsub = new Infragistics.Win.ValueList(0);
-            Infragistics.Win.UltraWinToolbars.ButtonTool buttonToolcalisub = new Infragistics.Win.UltraWinToolbars.ButtonTool("calendar");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool12 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool5");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool13 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool6");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool14 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ButtonTool7");
+            Infragistics.Win.UltraWinToolbars.ComboBoxTool comboBoxTool3 = new Infragistics.Win.UltraWinToolbars.ComboBoxTool("ComboBoxTool2");
+            Infragistics.Win.ValueList valueList2 = new Infragistics.Win.ValueList(0);
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool15 = new Infragistics.Win.UltraWinToolbars.ButtonTool("calendar");
             this.ultraDockManager1 = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
             this._mainFormUnpinnedTabAreaLeft = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
             this._mainFormUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
@@ -345,13 +345,13 @@ namespace InfUIExample
             ribbonTab2,
             ribbonTab3});
             this.ultraToolbarsManager1.Style = Infragistics.Win.UltraWinToolbars.ToolbarStyle.VisualStudio2010;
-            popupMenuTool1sub.SharedPropsInternal.Caption = "PopupMenuTool1";
-            popupMenuTool2sub.SharedPropsInternal.Caption = "PopupMenuTool2";
-            popupMenuTool3sub.SharedPropsInternal.Caption = "PopupMenuTool3";
-            popupControlContainerTool2sub.SharedPropsInternal.Caption = "PopupControlContainerTool2";
-            popupMenuTool1sub.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            popupMenuTool7.SharedPropsInternal.Caption = "PopupMenuTool1";
+            popupMenuTool8.SharedPropsInternal.Caption = "PopupMenuTool2";
+            popupMenuTool9.SharedPropsInternal.Caption = "PopupMenuTool3";
+            popupControlContainerTool3.SharedPropsInternal.Caption = "PopupControlContainerTool2";
+            popupMenuTool7.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             popupMenuTool2,
-            buttonTool2sub,
+            buttonTool4,
             buttonTool3,
             popupMenuTool3,
             stateButtonTool1,
@@ -379,61 +379,61 @@ namespace InfUIExample
             labelTool2.SharedPropsInternal.Caption = "LabelTool2";
             labelTool3.SharedPropsInternal.Caption = "LabelTool3";
             labelTool4.SharedPropsInternal.Caption = "LabelTool4";
-            stateButtonTool1sub.SharedPropsInternal.Caption = "StateButtonTool1";
-            stateButtonTool2sub.SharedPropsInternal.Caption = "StateButtonTool2";
+            stateButtonTool5.SharedPropsInternal.Caption = "StateButtonTool1";
+            stateButtonTool6.SharedPropsInternal.Caption = "StateButtonTool2";
             stateButtonTool3.SharedPropsInternal.Caption = "StateButtonTool3";
             stateButtonTool4.SharedPropsInternal.Caption = "StateButtonTool4";
-            progressBarTool1sub.SharedPropsInternal.Caption = "ProgressBarTool1";
-            popupGalleryTool1sub.SharedPropsInternal.Caption = "PopupGalleryTool1";
-            buttonTool2sub1.SharedPropsInternal.Caption = "ButtonTool1";
-            buttonTool1sub.SharedPropsInternal.Caption = "Calendar";
-            buttonTool3sub.SharedPropsInternal.Caption = "Customer";
-            buttonTool4sub.SharedPropsInternal.Caption = "ButtonTool4";
-            popupMenuTool4sub.SharedPropsInternal.Caption = "PopupMenuTool4";
-            popupMenuTool4sub.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            progressBarTool2.SharedPropsInternal.Caption = "ProgressBarTool1";
+            popupGalleryTool2.SharedPropsInternal.Caption = "PopupGalleryTool1";
+            buttonTool8.SharedPropsInternal.Caption = "ButtonTool1";
+            buttonTool9.SharedPropsInternal.Caption = "Calendar";
+            buttonTool10.SharedPropsInternal.Caption = "Customer";
+            buttonTool11.SharedPropsInternal.Caption = "ButtonTool4";
+            popupMenuTool10.SharedPropsInternal.Caption = "PopupMenuTool4";
+            popupMenuTool10.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             buttonTool5,
             buttonTool6,
             buttonTool7});
-            popupMenuTool5sub.SharedPropsInternal.Caption = "PopupMenuTool5";
-            popupMenuTool5sub.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            popupMenuTool11.SharedPropsInternal.Caption = "PopupMenuTool5";
+            popupMenuTool11.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             comboBoxTool2});
             popupMenuTool6.SharedPropsInternal.Caption = "PopupMenuTool6";
-            buttonTool5sub.SharedPropsInternal.Caption = "ButtonTool5";
-            buttonTool6sub.SharedPropsInternal.Caption = "ButtonTool6";
-            buttonTool7sub.SharedPropsInternal.Caption = "ButtonTool7";
-            ComboBoxTool2sub.SharedPropsInternal.Caption = "ComboBoxTool2";
-            ComboBoxTool2sub.ValueList = valueListsub;
-            buttonToolcalisub.SharedPropsInternal.Caption = "calendar";
+            buttonTool12.SharedPropsInternal.Caption = "ButtonTool5";
+            buttonTool13.SharedPropsInternal.Caption = "ButtonTool6";
+            buttonTool14.SharedPropsInternal.Caption = "ButtonTool7";
+            comboBoxTool3.SharedPropsInternal.Caption = "ComboBoxTool2";
+            comboBoxTool3.ValueList = valueList2;
+            buttonTool15.SharedPropsInternal.Caption = "calendar";
             this.ultraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-            popupMenuTool1sub,
+            popupMenuTool7,
             labelTool1,
             comboBoxTool1,
             popupColorPickerTool2,
             popupControlContainerTool1,
-            popupControlContainerTool2sub,
+            popupControlContainerTool3,
             labelTool2,
             labelTool3,
             labelTool4,
-            popupMenuTool2sub,
-            popupMenuTool3sub,
-            stateButtonTool1sub,
-            stateButtonTool2sub,
+            popupMenuTool8,
+            popupMenuTool9,
+            stateButtonTool5,
+            stateButtonTool6,
             stateButtonTool3,
             stateButtonTool4,
-            progressBarTool1sub,
-            popupGalleryTool1sub,
-            buttonTool2sub1,
-            buttonTool1sub,
-            buttonTool3sub,
-            buttonTool4sub,
-            popupMenuTool4sub,
-            popupMenuTool5sub,
+            progressBarTool2,
+            popupGalleryTool2,
+            buttonTool8,
+            buttonTool9,
+            buttonTool10,
+            buttonTool11,
+            popupMenuTool10,
+            popupMenuTool11,
             popupMenuTool6,
-            buttonTool5sub,
-            buttonTool6sub,
-            buttonTool7sub,
-            ComboBoxTool2sub,
-            buttonToolcalisub});
+            buttonTool12,
+            buttonTool13,
+            buttonTool14,
+            comboBoxTool3,
+            buttonTool15});
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
             // 
             // _mainForm_Toolbars_Dock_Area_Left
