@@ -52,12 +52,12 @@ namespace CodedUITestProject1
         public void color()
         {
             #region Variablendeklaration
-            WinControl pButton = this.UIInfUIExampleWindow.UI_mainForm_Toolbars_DMenuBar.UIPopupColorPickerToolDropDownButton;
+            WinControl uIPopupColorPickerToolDropDownButton = this.UIInfUIExampleWindow.UI_mainForm_Toolbars_DMenuBar.UIPopupColorPickerToolDropDownButton;
             WinListItem uITurquoiseListItem = this.UIPopupColorPickerToolWindow.UICustomColorBoxWindow.UITurquoiseListItem;
             #endregion
 
             // Klicken Sie auf 'PopupColorPickerTool1'.
-            Mouse.Click(pButton, new Point(22, 12));
+            Mouse.Click(uIPopupColorPickerToolDropDownButton, new Point(22, 12));
             
             // Klicken Sie auf 'Turquoise'.
             Mouse.Click(uITurquoiseListItem, new Point(10, 14));
